@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace CydeDor.CommonControls.LoadFamilies
+{
+    /// <summary>
+    /// Логика взаимодействия для MultiselectItemsWithButtonControl.xaml
+    /// </summary>
+    public partial class MultiSelectItemsWithButtonControl : UserControl
+    {
+        /// <summary>
+        /// The code-behind holds no logic; the dgPersonalLibrary grid is declared in XAML.
+        /// </summary>
+        public MultiSelectItemsWithButtonControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
