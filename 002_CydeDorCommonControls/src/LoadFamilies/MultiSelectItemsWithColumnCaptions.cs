@@ -13,7 +13,7 @@ namespace CydeDor.CommonControls.LoadFamilies
         public string SelectColumnCaption { get; set; }
         public string SelectWebColumnCaption { get; set; }
         public string DisplayColumnCaption { get; set; }
-        public List<MultiSelectItemModel<T>> Items
+        public List<SelectItemModel<T>> Items
         {
             get => _items;
             set
@@ -26,7 +26,7 @@ namespace CydeDor.CommonControls.LoadFamilies
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        private List<MultiSelectItemModel<T>> _items=new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items=new List<SelectItemModel<T>>();
 
         
     }

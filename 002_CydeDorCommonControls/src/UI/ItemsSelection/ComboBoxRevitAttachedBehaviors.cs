@@ -9,7 +9,6 @@ using Autodesk.Revit.DB;
 
 using CydeDor.CommonControls.UI;
 using System.Windows.Automation.Peers;
-using CydeDor.CommonControls.UI.LevelSelection;
 
 namespace CydeDor.CommonControls.UI.ItemsSelection
 {

@@ -12,7 +12,7 @@ namespace CydeDor.Revit.FramingDimensioning.BusinessLogic.Measure
     {
         private readonly Document _doc;
         private readonly ISmartDimensionsAvailableParameterFilters _documentParameterProvider;
-        private readonly Common.ValueProviders.Interfaces.IValueProvider<Element, MeasurementSettingsFromDimensionConfig> _smartDimensionInfoProvider;
+        private readonly CydeDor.Common.ValueProviders.Interfaces.IValueProvider<Element, MeasurementSettingsFromDimensionConfig> _smartDimensionInfoProvider;
 
         public TextNoteFormuleEvaluatorFactory(Document doc, ISmartDimensionsAvailableParameterFilters documentParameterProvider)
         {

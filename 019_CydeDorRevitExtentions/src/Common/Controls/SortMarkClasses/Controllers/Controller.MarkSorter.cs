@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using Prism.Events;
 using Autodesk.Revit.DB;
 
 namespace CydeDor.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers

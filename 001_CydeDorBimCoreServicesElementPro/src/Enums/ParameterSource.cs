@@ -1,0 +1,8 @@
+namespace CydeDor.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        None,
+        Calculated
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}

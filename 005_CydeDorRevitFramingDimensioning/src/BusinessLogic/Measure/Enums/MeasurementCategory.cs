@@ -1,0 +1,8 @@
+namespace CydeDor.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Normal,
+        Sloped
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.Revit.FramingDimensioning.DataAccess.Repositories
+{
+    public interface ISmartDimensionsAvailableParameterFilters
+    {
+    }
+}

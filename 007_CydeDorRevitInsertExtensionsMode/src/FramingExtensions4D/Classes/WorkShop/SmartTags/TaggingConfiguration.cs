@@ -1,0 +1,6 @@
+namespace CydeDor.Revit.FramingExtensions4D.Classes.WorkShop.SmartTags
+{
+    public class TaggingConfiguration
+    {
+    }
+}

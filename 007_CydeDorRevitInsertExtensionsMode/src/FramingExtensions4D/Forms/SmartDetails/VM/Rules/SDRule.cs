@@ -1,0 +1,6 @@
+namespace CydeDor.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules
+{
+    public class SDRule
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.Revit.InsertExtensions.Model.Base
+{
+    public class ElementHost
+    {
+    }
+}

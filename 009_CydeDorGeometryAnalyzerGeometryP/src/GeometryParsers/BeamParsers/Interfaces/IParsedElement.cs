@@ -1,0 +1,6 @@
+namespace CydeDor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.Wpf.Common
+{
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.Wpf.Controls
+{
+    public class Preload
+    {
+    }
+}

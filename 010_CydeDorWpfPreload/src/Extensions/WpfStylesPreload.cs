@@ -1,0 +1,6 @@
+namespace CydeDor.Wpf.Extensions
+{
+    public class WpfStylesPreload
+    {
+    }
+}

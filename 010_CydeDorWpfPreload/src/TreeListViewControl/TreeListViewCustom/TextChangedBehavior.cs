@@ -1,0 +1,6 @@
+namespace CydeDor.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}

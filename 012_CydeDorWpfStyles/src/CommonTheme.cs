@@ -1,0 +1,6 @@
+namespace CydeDor.Wpf.Styles
+{
+    public class CommonTheme : IThemeResources
+    {
+    }
+}

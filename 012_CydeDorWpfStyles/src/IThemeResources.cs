@@ -1,0 +1,6 @@
+namespace CydeDor.Wpf.Styles
+{
+    public interface IThemeResources
+    {
+    }
+}

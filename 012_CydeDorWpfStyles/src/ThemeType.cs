@@ -1,0 +1,8 @@
+namespace CydeDor.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,6 @@
+namespace CydeDor.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the Ac.WpfControls library: only the constructor is called.
+namespace Ac.WpfControls
+{
+    public class IntegerUpDown
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Microsoft.Xaml.Behaviors (not served here): only the constructor is called.
+namespace Microsoft.Xaml.Behaviors.Media
+{
+    public class PlaySoundAction
+    {
+    }
+}
