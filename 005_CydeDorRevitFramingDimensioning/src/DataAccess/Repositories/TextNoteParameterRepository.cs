@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Autodesk.Revit.DB;
 
 namespace CydeDor.Revit.FramingDimensioning.DataAccess.Repositories
@@ -8,16 +8,11 @@ namespace CydeDor.Revit.FramingDimensioning.DataAccess.Repositories
     /// </summary>
     public class TextNoteParameterRepository
     {
-        private static readonly Dictionary<Document, TextNoteParameterRepository> _repositories = new Dictionary<Document, TextNoteParameterRepository>();
+        private static readonly ConditionalWeakTable<Document, TextNoteParameterRepository> _repositories = new ConditionalWeakTable<Document, TextNoteParameterRepository>();
 
         public static TextNoteParameterRepository GetRepository(Document doc, ISmartDimensionsAvailableParameterFilters parameterFilters)
         {
-            if (!_repositories.TryGetValue(doc, out TextNoteParameterRepository repository))
-            {
-                repository = new TextNoteParameterRepository();
-                _repositories[doc] = repository;
-            }
-            return repository;
+            return _repositories.GetValue(doc, d => new TextNoteParameterRepository());
         }
 
         /// <summary>
