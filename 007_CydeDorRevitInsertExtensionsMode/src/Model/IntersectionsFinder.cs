@@ -50,7 +50,8 @@ namespace CydeDor.Revit.InsertExtensions.Model
 
                     XYZ nearest = Nearest(intersectionLine, crossing);
                     XYZ way = crossing - nearest;
-                    if (!way.IsZeroLength() && intersectionSearchDirections.Any(d => way.Normalize().IsAlmostEqualTo(d.Normalize())))
+                    XYZ wayDirection = way.Normalize();
+                    if (!way.IsZeroLength() && intersectionSearchDirections.Any(d => wayDirection.IsAlmostEqualTo(d.Normalize())))
                     {
                         yield return Tuple.Create(element, transform, line, nearest, Line.CreateBound(nearest, crossing));
                     }
