@@ -22,9 +22,7 @@ namespace Autodesk.Revit.DB
 
         public static XYZ operator +(XYZ a, XYZ b) => new XYZ(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
         public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
-        public static XYZ operator -(XYZ a) => new XYZ(-a.X, -a.Y, -a.Z);
         public static XYZ operator *(XYZ a, double k) => new XYZ(a.X * k, a.Y * k, a.Z * k);
-        public static XYZ operator *(double k, XYZ a) => a * k;
         public static XYZ operator /(XYZ a, double k) => new XYZ(a.X / k, a.Y / k, a.Z / k);
 
         public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
@@ -61,8 +59,6 @@ namespace Autodesk.Revit.DB
 
         public static Line CreateBound(XYZ start, XYZ end) => new Line(start, end);
 
-        public XYZ Origin => _ends[0];
-
         public XYZ Direction => (_ends[1] - _ends[0]).Normalize();
 
         public override XYZ GetEndPoint(int index) => _ends[index];
@@ -84,7 +80,7 @@ namespace Autodesk.Revit.DB
         public XYZ Origin { get; }
     }
 
-    /// <summary>Only translations can be made, so vectors pass unchanged.</summary>
+    /// <summary>Only translations can be made.</summary>
     public class Transform
     {
         private Transform(XYZ origin)
@@ -99,8 +95,6 @@ namespace Autodesk.Revit.DB
         public XYZ Origin { get; }
 
         public XYZ OfPoint(XYZ point) => point + Origin;
-
-        public XYZ OfVector(XYZ vector) => vector;
     }
 
     public class ElementId
