@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using CydeDor.ElementExtentions.StorageClasses;
+using CydeDor.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 namespace CydeDor.Tests
@@ -25,6 +27,22 @@ namespace CydeDor.Tests
             data.Delete(inserted);
             data.AddItem(first);
             Assert.Equal(new[] { first }, data.Items);
+        }
+
+        [Fact]
+        public void CncCommandInfoRaisesEachPropertyThatIsSet()
+        {
+            var info = new CncCommandInfo();
+            var raised = new List<string>();
+            info.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
+
+            info.Command = default(CncCommand);
+            info.CommandCode = "D1";
+            info.DimensionFromStartEnd = 1;
+            info.CommandTolerance = 0.1;
+            info.CommandLength = 2;
+
+            Assert.Equal(new[] { "Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength" }, raised);
         }
     }
 }

@@ -46,17 +46,22 @@ namespace CydeDor.ElementExtentions.StorageClasses.CNC.DataClasses
 
         #region Properties
 
-        public CncCommand Command { get => command; set => command = value; }
-        public string CommandCode { get => commandCode; set => commandCode = value; }
+        public CncCommand Command { get => command; set { command = value; OnPropertyChanged(nameof(Command)); } }
+        public string CommandCode { get => commandCode; set { commandCode = value; OnPropertyChanged(nameof(CommandCode)); } }
         /// <summary>
         /// Measured from either the start or the end of the part.
         /// </summary>
-        public double DimensionFromStartEnd { get => dimensionFromStartEnd; set => dimensionFromStartEnd = value; }
-        public double CommandTolerance { get => commandTolerance; set => commandTolerance = value; }
-        public double CommandLength { get => commandLength; set => commandLength = value; }
+        public double DimensionFromStartEnd { get => dimensionFromStartEnd; set { dimensionFromStartEnd = value; OnPropertyChanged(nameof(DimensionFromStartEnd)); } }
+        public double CommandTolerance { get => commandTolerance; set { commandTolerance = value; OnPropertyChanged(nameof(CommandTolerance)); } }
+        public double CommandLength { get => commandLength; set { commandLength = value; OnPropertyChanged(nameof(CommandLength)); } }
         #endregion
         #region Events
         public event PropertyChangedEventHandler PropertyChanged;
+
+        private void OnPropertyChanged(string name)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
         #endregion
     }
 }
