@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace CydeDor.CommonControls.LoadFamilies
 {
     /// <summary>
-    /// Логика взаимодействия для MultiselectItemsWithButtonControl.xaml
+    /// Логика взаимодействия для MultiSelectItemsWithButtonControl.xaml
     /// </summary>
     public partial class MultiSelectItemsWithButtonControl : UserControl
     {
